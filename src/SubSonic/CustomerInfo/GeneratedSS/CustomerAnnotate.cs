@@ -1,0 +1,20 @@
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+using SubSonic;
+using SubSonic.Utilities;
+namespace SubSonic.Generated
+{
+    /// <summary>
+    /// Strongly-typed collection for the CustomerAnnotate class.
+    /// </summary>
+    [Serializable]
+    public class CustomerAnnotateCollection : ActiveList<CustomerAnnotate, CustomerAnnotateCollection>
+    {	   
+        public CustomerAnnotateCollection() {}
+    }
+}

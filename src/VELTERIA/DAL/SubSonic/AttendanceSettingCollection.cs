@@ -1,0 +1,18 @@
+using System;
+using System.Data.SqlClient;
+using System.Data.Common;
+using System.Linq.Expressions;
+using SubSonic;
+using SubSonic.Utilities;
+namespace SubSonic.Generated
+{
+	/// <summary>
+	/// Collection class for the AttendanceSetting active record class.
+	/// </summary>
+    [Serializable]
+	public class AttendanceSettingCollection : ActiveList<AttendanceSetting, AttendanceSettingCollection> 
+	{	   
+		public AttendanceSettingCollection() {}
+	}
+
+}

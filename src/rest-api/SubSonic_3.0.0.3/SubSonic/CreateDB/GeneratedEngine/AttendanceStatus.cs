@@ -1,0 +1,13 @@
+using System;
+
+namespace SubSonic.Generated
+{
+    #region Collections
+	
+	[Serializable]
+	public class AttendanceStatusCollection : ActiveList<AttendanceStatus, AttendanceStatusCollection>
+	{	   
+		public AttendanceStatusCollection() {}
+	}
+    #endregion
+}
