@@ -67,6 +67,127 @@ namespace SubSonic.Generated
                 return BaseSchema;
             }
         }
+
+        private static void GetTableSchema()
+        {
+            if(!IsSchemaInitialized)
+            {
+                //Schema declaration
+                TableSchema.Table schema = new TableSchema.Table("HomePhoto", TableType.Table, DataService.GetInstance("ERP"));
+                schema.Columns = new TableSchema.TableColumnCollection();
+                schema.SchemaName = @"dbo";
+                //columns
+
+                TableSchema.TableColumn colvarId = new TableSchema.TableColumn(schema);
+                colvarId.ColumnName = "Id";
+                colvarId.DataType = System.Data.DbType.Int32;
+                colvarId.MaxLength = 0;
+                colvarId.AutoIncrement = true;
+                colvarId.IsNullable = false;
+                colvarId.IsPrimaryKey = true;
+                colvarId.IsForeignKey = false;
+                colvarId.IsReadOnly = false;
+                colvarId.DefaultSetting = @"";
+                colvarId.ForeignKeyTableName = "";
+                schema.Columns.Add(colvarId);
+
+                TableSchema.TableColumn colvarChecked = new TableSchema.TableColumn(schema);
+                colvarChecked.ColumnName = "Checked";
+                colvarChecked.DataType = System.Data.DbType.Boolean;
+                colvarChecked.MaxLength = 0;
+                colvarChecked.AutoIncrement = false;
+                colvarChecked.IsNullable = true;
+                colvarChecked.IsPrimaryKey = false;
+                colvarChecked.IsForeignKey = false;
+                colvarChecked.IsReadOnly = false;
+                colvarChecked.DefaultSetting = @"";
+                colvarChecked.ForeignKeyTableName = "";
+                schema.Columns.Add(colvarChecked);
+
+                TableSchema.TableColumn colvarPhotoLink = new TableSchema.TableColumn(schema);
+                colvarPhotoLink.ColumnName = "PhotoLink";
+                colvarPhotoLink.DataType = System.Data.DbType.String;
+                colvarPhotoLink.MaxLength = 500;
+                colvarPhotoLink.AutoIncrement = false;
+                colvarPhotoLink.IsNullable = true;
+                colvarPhotoLink.IsPrimaryKey = false;
+                colvarPhotoLink.IsForeignKey = false;
+                colvarPhotoLink.IsReadOnly = false;
+                colvarPhotoLink.DefaultSetting = @"";
+                colvarPhotoLink.ForeignKeyTableName = "";
+                schema.Columns.Add(colvarPhotoLink);
+
+                TableSchema.TableColumn colvarSequence = new TableSchema.TableColumn(schema);
+                colvarSequence.ColumnName = "Sequence";
+                colvarSequence.DataType = System.Data.DbType.Int32;
+                colvarSequence.MaxLength = 0;
+                colvarSequence.AutoIncrement = false;
+                colvarSequence.IsNullable = true;
+                colvarSequence.IsPrimaryKey = false;
+                colvarSequence.IsForeignKey = false;
+                colvarSequence.IsReadOnly = false;
+                colvarSequence.DefaultSetting = @"";
+                colvarSequence.ForeignKeyTableName = "";
+                schema.Columns.Add(colvarSequence);
+
+                TableSchema.TableColumn colvarHomeLink = new TableSchema.TableColumn(schema);
+                colvarHomeLink.ColumnName = "HomeLink";
+                colvarHomeLink.DataType = System.Data.DbType.String;
+                colvarHomeLink.MaxLength = 500;
+                colvarHomeLink.AutoIncrement = false;
+                colvarHomeLink.IsNullable = true;
+                colvarHomeLink.IsPrimaryKey = false;
+                colvarHomeLink.IsForeignKey = false;
+                colvarHomeLink.IsReadOnly = false;
+                colvarHomeLink.DefaultSetting = @"";
+                colvarHomeLink.ForeignKeyTableName = "";
+                schema.Columns.Add(colvarHomeLink);
+
+                TableSchema.TableColumn colvarEditorDate = new TableSchema.TableColumn(schema);
+                colvarEditorDate.ColumnName = "EditorDate";
+                colvarEditorDate.DataType = System.Data.DbType.DateTime;
+                colvarEditorDate.MaxLength = 0;
+                colvarEditorDate.AutoIncrement = false;
+                colvarEditorDate.IsNullable = true;
+                colvarEditorDate.IsPrimaryKey = false;
+                colvarEditorDate.IsForeignKey = false;
+                colvarEditorDate.IsReadOnly = false;
+                colvarEditorDate.DefaultSetting = @"";
+                colvarEditorDate.ForeignKeyTableName = "";
+                schema.Columns.Add(colvarEditorDate);
+
+                TableSchema.TableColumn colvarEditorId = new TableSchema.TableColumn(schema);
+                colvarEditorId.ColumnName = "EditorId";
+                colvarEditorId.DataType = System.Data.DbType.Int32;
+                colvarEditorId.MaxLength = 0;
+                colvarEditorId.AutoIncrement = false;
+                colvarEditorId.IsNullable = true;
+                colvarEditorId.IsPrimaryKey = false;
+                colvarEditorId.IsForeignKey = false;
+                colvarEditorId.IsReadOnly = false;
+                colvarEditorId.DefaultSetting = @"";
+                colvarEditorId.ForeignKeyTableName = "";
+                schema.Columns.Add(colvarEditorId);
+
+                TableSchema.TableColumn colvarStatus = new TableSchema.TableColumn(schema);
+                colvarStatus.ColumnName = "Status";
+                colvarStatus.DataType = System.Data.DbType.Boolean;
+                colvarStatus.MaxLength = 0;
+                colvarStatus.AutoIncrement = false;
+                colvarStatus.IsNullable = true;
+                colvarStatus.IsPrimaryKey = false;
+                colvarStatus.IsForeignKey = false;
+                colvarStatus.IsReadOnly = false;
+                colvarStatus.DefaultSetting = @"";
+                colvarStatus.ForeignKeyTableName = "";
+                schema.Columns.Add(colvarStatus);
+
+                BaseSchema = schema;
+                //add this schema to the provider
+                //so we can query it later
+                DataService.Providers["ERP"].AddSchema("HomePhoto",schema);
+            }
+        }
         #endregion
         
         #region Props

@@ -1,0 +1,57 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using SubSonic;
+using Xunit;
+
+namespace Backend.Tests
+{
+    public class RecordTests
+    {
+        [Fact]
+        public void EveryRecordSavesLoadsByKeyUpdatesAndDeletes()
+        {
+            var failures = new List<string>();
+            foreach (Type record in Rows.Records)
+            {
+                try { SaveLoadUpdateDelete(record, failures); }
+                catch (Exception e) { failures.Add(record.Name + ": " + (e.InnerException ?? e).Message); }
+            }
+            Assert.True(failures.Count == 0, string.Join("\n", failures));
+        }
+
+        static void SaveLoadUpdateDelete(Type record, List<string> failures)
+        {
+            TableSchema.Table table = Rows.Schema(record);
+            Rows.Clear(table);
+            Dictionary<PropertyInfo, TableSchema.TableColumn> columns = Rows.Columns(record, failures);
+            TableSchema.TableColumn key = table.Columns.First(c => c.IsPrimaryKey);
+            PropertyInfo keyProperty = columns.First(p => p.Value == key).Key;
+
+            object row = Activator.CreateInstance(record);
+            var expected = new Dictionary<PropertyInfo, object>();
+            int index = 0;
+            foreach (KeyValuePair<PropertyInfo, TableSchema.TableColumn> pair in columns)
+                if (!pair.Value.AutoIncrement)
+                    pair.Key.SetValue(row, expected[pair.Key] = Rows.Value(pair.Key.PropertyType, index++, 0));
+            record.GetMethod("Save", new[] { typeof(string) }).Invoke(row, new object[] { "tester" });
+            object keyValue = keyProperty.GetValue(row);
+            expected[keyProperty] = keyValue;
+
+            object loaded = Rows.Load(record, keyValue);
+            Assert.True(loaded != null, record.Name + " not found by its key after Save");
+            failures.AddRange(Rows.Differences(loaded, expected));
+
+            foreach (KeyValuePair<PropertyInfo, TableSchema.TableColumn> pair in columns)
+                if (!pair.Value.AutoIncrement && !pair.Value.IsPrimaryKey)
+                    pair.Key.SetValue(loaded, expected[pair.Key] = Rows.Value(pair.Key.PropertyType, index++, 1));
+            record.GetMethod("Save", new[] { typeof(string) }).Invoke(loaded, new object[] { "tester" });
+            failures.AddRange(Rows.Differences(Rows.Load(record, keyValue), expected));
+
+            MethodInfo delete = record.GetMethod("Delete", BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy, null, new[] { typeof(object) }, null);
+            Assert.Equal(1, (int)delete.Invoke(null, new[] { keyValue }));
+            Assert.Equal(0, Rows.Count(table));
+        }
+    }
+}
