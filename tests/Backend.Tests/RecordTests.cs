@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using SubSonic;
@@ -19,6 +20,46 @@ namespace Backend.Tests
                 catch (Exception e) { failures.Add(record.Name + ": " + (e.InnerException ?? e).Message); }
             }
             Assert.True(failures.Count == 0, string.Join("\n", failures));
+        }
+
+        [Fact]
+        public void EveryStaticInsertAndUpdateWritesItsRow()
+        {
+            var failures = new List<string>();
+            foreach (Type record in Rows.Records.Where(r => r.GetMethod("Insert", BindingFlags.Public | BindingFlags.Static) != null))
+            {
+                try { InsertAndUpdate(record, failures); }
+                catch (Exception e) { failures.Add(record.Name + ": " + (e.InnerException ?? e).Message); }
+            }
+            Assert.True(failures.Count == 0, string.Join("\n", failures));
+        }
+
+        static void InsertAndUpdate(Type record, List<string> failures)
+        {
+            TableSchema.Table table = Rows.Schema(record);
+            Rows.Clear(table);
+            TableSchema.TableColumn key = table.Columns.First(c => c.IsPrimaryKey);
+            var expected = new Dictionary<PropertyInfo, object>();
+            Dictionary<PropertyInfo, TableSchema.TableColumn> columns = Rows.Columns(record, failures);
+            Func<ParameterInfo, PropertyInfo> property = p => Rows.Property(record, p.Name.Substring(3));
+
+            record.GetMethod("Insert").Invoke(null, record.GetMethod("Insert").GetParameters()
+                .Select(p => expected[property(p)] = Rows.Value(p.ParameterType, p.Position, 0)).ToArray());
+            object keyValue;
+            using (IDataReader reader = new Query(table).ExecuteReader())
+            {
+                Assert.True(reader.Read(), record.Name + ".Insert wrote no row");
+                keyValue = reader[key.ColumnName];
+            }
+            object row = Rows.Load(record, keyValue);
+            failures.AddRange(Rows.Differences(row, expected));
+
+            expected.Clear();
+            record.GetMethod("Update").Invoke(null, record.GetMethod("Update").GetParameters().Select(p =>
+                columns[property(p)].IsPrimaryKey || columns[property(p)].AutoIncrement
+                    ? property(p).GetValue(row)
+                    : expected[property(p)] = Rows.Value(p.ParameterType, p.Position, 1)).ToArray());
+            failures.AddRange(Rows.Differences(Rows.Load(record, keyValue), expected));
         }
 
         static void SaveLoadUpdateDelete(Type record, List<string> failures)

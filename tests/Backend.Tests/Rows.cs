@@ -99,6 +99,13 @@ namespace Backend.Tests
             return ((IList)collection).Cast<object>().SingleOrDefault();
         }
 
+        /// <summary>The record's property of that name, in the same case where there is one.</summary>
+        public static PropertyInfo Property(Type record, string name)
+        {
+            const BindingFlags flags = BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly;
+            return record.GetProperty(name, flags) ?? record.GetProperty(name, flags | BindingFlags.IgnoreCase);
+        }
+
         /// <summary>Each property whose value differs from the one expected, as "Record.Property: expected, found".</summary>
         public static IEnumerable<string> Differences(object row, IDictionary<PropertyInfo, object> expected)
         {
