@@ -4,6 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Reflection;
 using SubSonic;
+using SubSonic.Generated;
 using Xunit;
 
 namespace Backend.Tests
@@ -20,6 +21,35 @@ namespace Backend.Tests
                 catch (Exception e) { failures.Add(record.Name + ": " + (e.InnerException ?? e).Message); }
             }
             Assert.True(failures.Count == 0, string.Join("\n", failures));
+        }
+
+        [Fact]
+        public void RecordLoadsByAColumnOfAnyCaseAndStaysNewWhenNothingMatches()
+        {
+            Rows.Clear(Province.Schema);
+            Province.Insert(21, "Liaoning");
+
+            Assert.Equal(21, new Province("provincename", "Liaoning").ProvinceId);
+            Assert.Equal("Liaoning", new Province(21).ProvinceName);
+            var missing = new Province(Province.Columns.ProvinceName, "Nowhere");
+            Assert.True(missing.IsNew);
+            Assert.Equal(0, missing.ProvinceId);
+        }
+
+        [Fact]
+        public void DatabaseDefaultsApplyOnlyWhenAskedFor()
+        {
+            DateTime before = DateTime.Now.AddSeconds(-1);
+            var log = new TCallerLeaveWordLog(true);
+            Assert.Equal((byte?)1, log.RecType);
+            Assert.Equal(0, log.IsOpen);
+            Assert.InRange(log.JoinTime, before, DateTime.Now.AddSeconds(1));
+            Assert.Equal("N", new OrderDetail(true).BackState);
+
+            var plain = new TCallerLeaveWordLog();
+            Assert.Null(plain.RecType);
+            Assert.Equal(default(DateTime), plain.JoinTime);
+            Assert.Null(new OrderDetail().BackState);
         }
 
         [Fact]
