@@ -1115,7 +1115,7 @@ CREATE TABLE `EMWUSERFNS` (
   `UpdateUser` INT,
   `DeleteDate` DATETIME,
   `DeleteUser` INT,
-  PRIMARY KEY (`FunID`)
+  PRIMARY KEY (`FunID`, `UserID`)
 );
 
 CREATE TABLE `EvectionAdnexa` (

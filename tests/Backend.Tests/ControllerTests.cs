@@ -91,9 +91,14 @@ namespace Backend.Tests
             MethodInfo compositeDelete = controllerType.GetMethods().FirstOrDefault(m => m.Name == "Delete" && m.GetParameters().Length > 1);
             if (compositeDelete != null)
             {
+                // a second row that shares the first key parts and differs in the last one
+                ParameterInfo[] keys = compositeDelete.GetParameters();
                 row = insert();
-                compositeDelete.Invoke(controller, compositeDelete.GetParameters().Select(p => Rows.Property(record, p.Name).GetValue(row)).ToArray());
-                Assert.True(Rows.Count(table) == 0, controllerType.Name + ".Delete by its compound key left the row");
+                call("Insert", controllerType.GetMethod("Insert").GetParameters().Select(p => Rows.Value(p.ParameterType,
+                    p.Position + (string.Equals(p.Name, keys.Last().Name, StringComparison.OrdinalIgnoreCase) ? 1 : 0), 0)).ToArray());
+                Assert.True(Rows.Count(table) == 2, controllerType.Name + ".Insert of a row that differs in the last key part did not add it");
+                compositeDelete.Invoke(controller, keys.Select(p => Rows.Property(record, p.Name).GetValue(row)).ToArray());
+                Assert.True(Rows.Count(table) == 1, controllerType.Name + ".Delete by its compound key left " + Rows.Count(table) + " rows of 2");
             }
         }
     }

@@ -68,7 +68,7 @@ namespace SubSonic.Generated
                 colvarUserID.MaxLength = 0;
                 colvarUserID.AutoIncrement = false;
                 colvarUserID.IsNullable = false;
-                colvarUserID.IsPrimaryKey = false;
+                colvarUserID.IsPrimaryKey = true;
                 colvarUserID.IsForeignKey = false;
                 colvarUserID.IsReadOnly = false;
                 colvarUserID.DefaultSetting = @"";
